@@ -1,0 +1,76 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using Z.ExtensionMethods;
+
+namespace Obsalin
+{
+    /// <summary>
+    /// State of one collection run. The constructor leaves every list non-null and every counter at
+    /// zero.
+    /// </summary>
+    public class AppSession
+    {
+        public string Code { get; set; }
+        public string Name { get; set; }
+        public string LastProcess { get; set; }
+        public string SearchKeyword { get; set; }
+        public string Category { get; set; }
+        public int TargetLimit { get; set; }
+        public bool IsDebug { get; set; }
+        public bool IsLoadImage { get; set; }
+        public int Page { get; set; }
+        public int ScrollKe { get; set; }
+        public bool IsProcessing { get; set; }
+        public bool IsStopScroll { get; set; }
+        public AppSettings Settings { get; set; }
+        public List<LeadTarget> Targets { get; set; }
+        public List<Lead> Results { get; set; }
+        public List<Log> Logs { get; set; }
+        public List<string> ListIds { get; set; }
+        public List<string> ListIdsStr { get; set; }
+        public int JmlInsert { get; set; }
+        public int JmlUpdate { get; set; }
+        public int JmlIgnored { get; set; }
+        public DateTime LastUpdate { get; set; }
+
+        public AppSession(string code, string name, AppSettings cfg)
+        {
+            Code = code;
+            Name = name;
+            LastProcess = "";
+            SearchKeyword = "";
+            Category = "";
+            TargetLimit = 10;
+            IsDebug = false;
+            IsLoadImage = false;
+            // Page and scroll counting both start at 1, not 0.
+            Page = 1;
+            ScrollKe = 1;
+            IsProcessing = false;
+            IsStopScroll = false;
+            Settings = cfg;
+            Targets = new List<LeadTarget>();
+            Results = new List<Lead>();
+            Logs = new List<Log>();
+            ListIds = new List<string>();
+            ListIdsStr = new List<string>();
+            JmlInsert = 0;
+            JmlUpdate = 0;
+            JmlIgnored = 0;
+            // LastUpdate is kept in UTC, and SetData refreshes it the same way.
+            LastUpdate = DateTime.UtcNow;
+        }
+
+        /// <summary>
+        /// Swaps in the given lists by reference, so later changes by the caller show here.
+        /// Targets, ids and counters stay as they are. Passing null leaves Results or Logs null.
+        /// </summary>
+        public void SetData(List<Lead> results, List<Log> logs)
+        {
+            Results    = results;
+            Logs       = logs;
+            LastUpdate = DateTime.UtcNow;
+        }
+    }
+}
