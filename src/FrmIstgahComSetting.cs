@@ -1,6 +1,5 @@
 using Microsoft.Web.WebView2.WinForms;
 using Microsoft.Web.WebView2.Core;
-using Microsoft.Web.WebView2.DevToolsProtocolExtension;
 using Newtonsoft.Json;
 using Obsalin;
 using Sunny.UI;
