@@ -201,8 +201,9 @@ namespace Obsalin
         {
             var settings = Session.Settings;
             var code = StringHelper.GetBetween( settings.PhoneFormat, "{", "}" );
-            var phone = new string( ( user.phone ?? "" ).Where( char.IsDigit ).ToArray() );
-            if( ( user.phone ?? "" ).StartsWith( "+" + code ) )
+            var given = user.phone ?? "";
+            var phone = new string( given.Where( char.IsDigit ).ToArray() );
+            if( given.StartsWith( "+" + code ) )
                 phone = phone.Substring( code.Length );
             phone = phone.TrimStart( '0' );
 
@@ -215,10 +216,9 @@ namespace Obsalin
 
             var lead = new Lead { Id = user.id.ToString(), Name = user.name, City = user.showroom_address?.city,
                 Phone = phone == "" ? "" : settings.PhoneFormat.Replace( "{", "" ).Replace( "}", "" ) + phone };
-            var index = Result.Datas.FindIndex( l => l.Id == lead.Id );
-            if( Session.ListIds.Contains( lead.Id ) && index >= 0 )
+            if( Session.ListIds.Contains( lead.Id ) )
             {
-                Result.Datas[index] = lead;
+                Result.Datas[Result.Datas.FindIndex( l => l.Id == lead.Id )] = lead;
                 Session.JmlUpdate++;
             }
             else
