@@ -131,7 +131,7 @@ namespace Obsalin
                 Session.Settings.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
                 Session.Settings.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Settings.FilterUrls = FilterUrls.Text;
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
             catch(Exception ex)
             {
