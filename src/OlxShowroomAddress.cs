@@ -5,28 +5,28 @@ namespace Obsalin
 	public class OlxShowroomAddress
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pl;
+		private string _pincode;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pm;
+		private string _addressLine1;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pn;
+		private string _addressLine2;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string po;
+		private string _locality;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pp;
+		private string _city;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pq;
+		private string _state;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pr;
+		private string _latitude;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string ps;
+		private string _longitude;
 
 		/// <summary>
 		/// Capitalized unlike its siblings. Newtonsoft.Json still matches a lower-case key when
@@ -36,11 +36,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return pl;
+				return _pincode;
 			}
 			set
 			{
-				pl = value;
+				_pincode = value;
 			}
 		}
 
@@ -48,11 +48,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return pm;
+				return _addressLine1;
 			}
 			set
 			{
-				pm = value;
+				_addressLine1 = value;
 			}
 		}
 
@@ -60,11 +60,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return pn;
+				return _addressLine2;
 			}
 			set
 			{
-				pn = value;
+				_addressLine2 = value;
 			}
 		}
 
@@ -72,11 +72,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return po;
+				return _locality;
 			}
 			set
 			{
-				po = value;
+				_locality = value;
 			}
 		}
 
@@ -84,11 +84,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return pp;
+				return _city;
 			}
 			set
 			{
-				pp = value;
+				_city = value;
 			}
 		}
 
@@ -96,11 +96,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return pq;
+				return _state;
 			}
 			set
 			{
-				pq = value;
+				_state = value;
 			}
 		}
 
@@ -112,11 +112,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return pr;
+				return _latitude;
 			}
 			set
 			{
-				pr = value;
+				_latitude = value;
 			}
 		}
 
@@ -124,11 +124,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return ps;
+				return _longitude;
 			}
 			set
 			{
-				ps = value;
+				_longitude = value;
 			}
 		}
 	}

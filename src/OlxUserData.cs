@@ -12,59 +12,59 @@ namespace Obsalin
 	public class OlxUserData
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string os;
+		private string _about;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private bool ot;
+		private bool _anonymous;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private bool ou;
+		private bool _has_phone;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int ov;
+		private int _id;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private OlxUserImages[] ow;
+		private OlxUserImages[] _images;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private bool ox;
+		private bool _is_banned;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private bool oy;
+		private bool _is_business;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private bool oz;
+		private bool _is_phone_visible;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pa;
+		private string _lang;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private object pb;
+		private object _locations;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pc;
+		private string _name;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private bool pd;
+		private bool _name_provided;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pe;
+		private string _phone;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private OlxShowroomAddress pf;
+		private OlxShowroomAddress _showroom_address;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pg;
+		private string _verification_status;
 
 		public string about
 		{
 			get
 			{
-				return os;
+				return _about;
 			}
 			set
 			{
-				os = value;
+				_about = value;
 			}
 		}
 
@@ -75,11 +75,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return ot;
+				return _anonymous;
 			}
 			set
 			{
-				ot = value;
+				_anonymous = value;
 			}
 		}
 
@@ -87,11 +87,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return ou;
+				return _has_phone;
 			}
 			set
 			{
-				ou = value;
+				_has_phone = value;
 			}
 		}
 
@@ -102,11 +102,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return ov;
+				return _id;
 			}
 			set
 			{
-				ov = value;
+				_id = value;
 			}
 		}
 
@@ -114,11 +114,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return ow;
+				return _images;
 			}
 			set
 			{
-				ow = value;
+				_images = value;
 			}
 		}
 
@@ -126,11 +126,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return ox;
+				return _is_banned;
 			}
 			set
 			{
-				ox = value;
+				_is_banned = value;
 			}
 		}
 
@@ -138,11 +138,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return oy;
+				return _is_business;
 			}
 			set
 			{
-				oy = value;
+				_is_business = value;
 			}
 		}
 
@@ -150,11 +150,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return oz;
+				return _is_phone_visible;
 			}
 			set
 			{
-				oz = value;
+				_is_phone_visible = value;
 			}
 		}
 
@@ -162,11 +162,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return pa;
+				return _lang;
 			}
 			set
 			{
-				pa = value;
+				_lang = value;
 			}
 		}
 
@@ -178,11 +178,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return pb;
+				return _locations;
 			}
 			set
 			{
-				pb = value;
+				_locations = value;
 			}
 		}
 
@@ -190,11 +190,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return pc;
+				return _name;
 			}
 			set
 			{
-				pc = value;
+				_name = value;
 			}
 		}
 
@@ -202,11 +202,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return pd;
+				return _name_provided;
 			}
 			set
 			{
-				pd = value;
+				_name_provided = value;
 			}
 		}
 
@@ -214,11 +214,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return pe;
+				return _phone;
 			}
 			set
 			{
-				pe = value;
+				_phone = value;
 			}
 		}
 
@@ -229,11 +229,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return pf;
+				return _showroom_address;
 			}
 			set
 			{
-				pf = value;
+				_showroom_address = value;
 			}
 		}
 
@@ -241,11 +241,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return pg;
+				return _verification_status;
 			}
 			set
 			{
-				pg = value;
+				_verification_status = value;
 			}
 		}
 	}

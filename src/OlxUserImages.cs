@@ -8,26 +8,26 @@ namespace Obsalin
 	public class OlxUserImages
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string ph;
+		private string _external_id;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int pi;
+		private int _height;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private long pj;
+		private long _id;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string pk;
+		private string _url;
 
 		public string external_id
 		{
 			get
 			{
-				return ph;
+				return _external_id;
 			}
 			set
 			{
-				ph = value;
+				_external_id = value;
 			}
 		}
 
@@ -35,11 +35,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return pi;
+				return _height;
 			}
 			set
 			{
-				pi = value;
+				_height = value;
 			}
 		}
 
@@ -51,11 +51,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return pj;
+				return _id;
 			}
 			set
 			{
-				pj = value;
+				_id = value;
 			}
 		}
 
@@ -63,11 +63,11 @@ namespace Obsalin
 		{
 			get
 			{
-				return pk;
+				return _url;
 			}
 			set
 			{
-				pk = value;
+				_url = value;
 			}
 		}
 	}
