@@ -172,7 +172,7 @@ namespace Obsalin
             this.ClientSize = new Size(500, 475);
             this.Controls.Add(this.Tab1);
             this.Name = "FrmIstgahComSetting";
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmIstgahComSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -77,7 +77,7 @@ namespace Obsalin
             if (SdhInit) SetFilterPhoneInitial();
         }
 
-        private void FrmInstagramSetting_Load(object sender, EventArgs e)
+        private void FrmIstgahComSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Settings);
 
